@@ -459,6 +459,17 @@ namespace PolandV
         }
 
         // methods
+        private void onTick(object sender, EventArgs e)
+        {
+            // The town is built once, on the first tick.
+            if (!this.initb)
+            {
+                this.initb = true;
+                this.poland();
+            }
+            this.lowints();
+        }
+
         private void OnShutdown(object sender, EventArgs e)
         {
         }
