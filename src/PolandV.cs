@@ -468,6 +468,32 @@ namespace PolandV
                 this.poland();
             }
             this.lowints();
+            // mai 40: a door was used, so the player goes into the low-end apartment.
+            Vector3 lowapt = new Vector3(261.4586f, -998.8196f, -99.00863f);
+            bool entered = this.mai == 40;
+            if (entered)
+            {
+                this.fade(false, 500);
+                Script.Wait(500);
+                this.tp(lowapt.X, lowapt.Y, lowapt.Z);
+                this.fade(true, 500);
+                this.mai = 41;
+            }
+            // mai 41: inside, the way out is where the player came in. The press that entered
+            // does not also leave.
+            if (this.mai == 41 && Game.Player.Character.Position.DistanceTo(lowapt) < 1.5f)
+            {
+                this.Displayexit("Press ~INPUT_CONTEXT~ to exit.");
+                if (!entered && Game.IsControlJustPressed(2, GTA.Control.Context))
+                {
+                    this.fade(false, 500);
+                    Script.Wait(500);
+                    this.tp(this.outpos.X, this.outpos.Y, this.outpos.Z - 1.0f);
+                    Game.Player.Character.Heading = this.outhed1;
+                    this.fade(true, 500);
+                    this.mai = 1;
+                }
+            }
         }
 
         private void OnShutdown(object sender, EventArgs e)

@@ -73,6 +73,20 @@ public class PolandVTests
     }
 
     [Fact]
+    public void ContextAtADoorEntersTheApartmentAndContextInsideLeavesIt()
+    {
+        PolandV.PolandV script = start(7);
+        Host.Press(GTA.Control.Context);
+        Host.Tick(script);
+        Assert.Equal(new Vector3(261.4586f, -998.8196f, -99.00863f), Game.Player.Character.Position);
+        Assert.Equal("Press ~INPUT_CONTEXT~ to exit.", Host.HelpText);
+        Host.Press(GTA.Control.Context);
+        Host.Tick(script);
+        Assert.Equal(new Vector3(door7.X, door7.Y, door7.Z - 1f), Game.Player.Character.Position);
+        Assert.Equal(180f, Game.Player.Character.Heading);
+    }
+
+    [Fact]
     public void IniFileReadsAKeyFromItsOwnSectionOnly()
     {
         File.WriteAllText("test.ini", "[Other]\nkey=other\n[Settings]\nkey = 5\n");
