@@ -468,6 +468,31 @@ namespace PolandV
                 this.poland();
             }
             this.lowints();
+            // After about five minutes at 60 frames a second, the truck, its driver and its props
+            // go, and truckrnd builds the next one at the next spot.
+            this.lobbyaitimer++;
+            if (this.lobbyaitimer >= 18000)
+            {
+                Ped truckdriver = this.tveh3.Driver;
+                foreach (Prop p in this.truckplist)
+                {
+                    if (this.propexist(p))
+                    {
+                        p.Delete();
+                    }
+                }
+                this.truckplist.Clear();
+                if (this.propexist(truckdriver))
+                {
+                    truckdriver.Delete();
+                }
+                if (this.propexist(this.tveh3))
+                {
+                    this.tveh3.Delete();
+                }
+                this.lpl = 2;
+                this.truckrnd();
+            }
             // mai 40: a door was used, so the player goes into the low-end apartment.
             Vector3 lowapt = new Vector3(261.4586f, -998.8196f, -99.00863f);
             bool entered = this.mai == 40;

@@ -87,6 +87,26 @@ public class PolandVTests
     }
 
     [Fact]
+    public void AfterItsWaitTheTruckGivesWayToOneAtTheNextSpot()
+    {
+        PolandV.PolandV script = start(1);
+        Vehicle truck = (Vehicle)Host.Blips.Single(b => b.Name == "Biedronka Truck").Entity;
+        Ped driver = truck.Driver;
+        Prop[] props = Host.Props.Where(p => p.AttachedTo == truck).ToArray();
+        Assert.Equal(5, props.Length);
+        int spot = System.Array.IndexOf(truckspots, truck.Position);
+        for (int i = 0; i < 18000; i++)
+        {
+            Host.Tick(script);
+        }
+        Blip next = Assert.Single(Host.Blips, b => b.Name == "Biedronka Truck");
+        Assert.Equal(truckspots[(spot + 1) % 5], next.Position);
+        Assert.False(truck.Exists());
+        Assert.False(driver.Exists());
+        Assert.DoesNotContain(props, p => p.Exists());
+    }
+
+    [Fact]
     public void IniFileReadsAKeyFromItsOwnSectionOnly()
     {
         File.WriteAllText("test.ini", "[Other]\nkey=other\n[Settings]\nkey = 5\n");
