@@ -523,6 +523,7 @@ namespace PolandV
 
         private void OnShutdown(object sender, EventArgs e)
         {
+            this.clearall();
         }
     }
 }

@@ -107,6 +107,17 @@ public class PolandVTests
     }
 
     [Fact]
+    public void AbortedTakesAwayEverythingTheScriptBuilt()
+    {
+        PolandV.PolandV script = start(1);
+        Host.Abort(script);
+        Assert.Empty(Host.Props);
+        Assert.Equal(new[] { Game.Player.Character }, Host.Peds);
+        Assert.Empty(Host.Vehicles);
+        Assert.Empty(Host.Blips);
+    }
+
+    [Fact]
     public void IniFileReadsAKeyFromItsOwnSectionOnly()
     {
         File.WriteAllText("test.ini", "[Other]\nkey=other\n[Settings]\nkey = 5\n");
