@@ -237,7 +237,7 @@ namespace PolandV
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(5446.698f, -5135.68f, 78.14294f), 35.84606f, false, true, GTA.Native.WeaponHash.Pistol, true, false);
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(5439.184f, -5167.937f, 78.72689f), 65.03535f, false, true, GTA.Native.WeaponHash.Pistol, true, false);
             rap = false;
-            spawnvehicle2("police3", new GTA.Math.Vector3(4680.920410f, 5092.751953f, 105.0233994f), new GTA.Math.Vector3(0, 0, 6.7f), VehicleLockStatus.Unlocked);
+            spawnvehicle2("police3", new GTA.Math.Vector3(4680.920410f, -5092.751953f, 105.0233994f), new GTA.Math.Vector3(0, 0, 6.7f), VehicleLockStatus.Unlocked);
             Function.Call((Hash)0xB664292EAECF7FA6, tveh, 7);
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(3331.752f, -4880.008f, 111.9088f), 345.9785f, false, true, GTA.Native.WeaponHash.Pistol, true, false);
             tped.SetIntoVehicle(tveh, VehicleSeat.Driver);

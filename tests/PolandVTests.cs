@@ -118,6 +118,15 @@ public class PolandVTests
     }
 
     [Fact]
+    public void PoliceCarStandsBesideThePoliceStationWithACopDriving()
+    {
+        start(1);
+        Vehicle car = Host.Vehicles.Single(v => v.Model.Name == "police3");
+        Assert.True(car.Position.DistanceTo(new Vector3(4680.92f, -5092.75f, 105.02f)) < 3f);
+        Assert.Equal("s_m_y_cop_01", car.Driver.Model.Name);
+    }
+
+    [Fact]
     public void IniFileReadsAKeyFromItsOwnSectionOnly()
     {
         File.WriteAllText("test.ini", "[Other]\nkey=other\n[Settings]\nkey = 5\n");
