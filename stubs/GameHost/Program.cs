@@ -62,11 +62,13 @@ static class Program
                 Host.Press((GTA.Control)Enum.Parse(typeof(GTA.Control), words[1], true));
                 break;
             case "list":
-                IEnumerable<string> rows =
-                    words[1] == "props" ? Host.Props.Select(e => e.Model.Name + " " + e.Position) :
-                    words[1] == "peds" ? Host.Peds.Select(e => e.Model.Name + " " + e.Position) :
-                    words[1] == "vehicles" ? Host.Vehicles.Select(e => e.Model.Name + " " + e.Position) :
-                    Host.Blips.Select(b => b.Name + " " + b.Position);
+                IEnumerable<Entity> entities =
+                    words[1] == "props" ? Host.Props :
+                    words[1] == "peds" ? (IEnumerable<Entity>)Host.Peds :
+                    words[1] == "vehicles" ? Host.Vehicles : null;
+                IEnumerable<string> rows = entities != null
+                    ? entities.Select(e => e.Model.Name + " " + e.Position)
+                    : Host.Blips.Select(b => b.Name + " " + b.Position);
                 Console.WriteLine(string.Join(Environment.NewLine, rows));
                 break;
             case "status":

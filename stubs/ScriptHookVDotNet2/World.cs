@@ -112,7 +112,7 @@ namespace GTA
 
         public override int GetHashCode()
         {
-            return (this.Name ?? "").ToLowerInvariant().GetHashCode();
+            return Game.GenerateHash(this.Name ?? "");
         }
     }
 
