@@ -342,6 +342,7 @@ namespace PolandV
         private void spawnattatchedprop(string model, Vector3 pos, Vector3 rot, Prop parent)
         {
             pos = new Vector3(pos.X, pos.Y, pos.Z);
+            Prop last = this.temproprdr;
             // atta picks attatchlist, otherwise proplist2. The lpl-based filing inside the spawn
             // call still applies on top.
             if (this.atta)
@@ -352,9 +353,13 @@ namespace PolandV
             {
                 this.spawnproptolistrdr(model, pos, rot, true, true, this.proplist2);
             }
-            // Reads the temproprdr set by the call above, which is the new prop only if its model
-            // loaded. The offset is in the parent's own space; for example, pos (0, 0, 1) places
-            // the prop one unit along the parent's up axis at bone index 0.
+            // temproprdr is the new prop only if its model loaded; otherwise nothing is attached.
+            if (this.temproprdr == last)
+            {
+                return;
+            }
+            // The offset is in the parent's own space; for example, pos (0, 0, 1) places the prop
+            // one unit along the parent's up axis at bone index 0.
             this.temproprdr.AttachTo(parent, 0, pos, rot);
             // Collision is set again after attaching: on, unless nextnocollision is set.
             if (this.nextnocollision)

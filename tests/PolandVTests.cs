@@ -51,6 +51,12 @@ public class PolandVTests
         Assert.Contains(truck.Position, truckspots);
         Assert.Contains("prologue01", Host.Ipls);
         Assert.Contains("prologuerd_lod", Host.Ipls);
+        // A model that is not in the game's archives: its attached copy is not made, and the prop
+        // before it is not attached in its place.
+        Host.Reset();
+        Host.MissingModels.Add("prop_police_door_l");
+        Host.Tick(new PolandV.PolandV());
+        Assert.DoesNotContain(Host.Props, p => p.AttachedTo == p);
     }
 
     [Fact]

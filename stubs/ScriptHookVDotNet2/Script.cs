@@ -96,6 +96,7 @@ namespace GTA
         internal static string helpparts;
 
         public static readonly HashSet<string> Ipls = new HashSet<string>();
+        public static readonly HashSet<string> MissingModels = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public static readonly List<string> Notifications = new List<string>();
         public static readonly List<Vector3> Markers = new List<Vector3>();
         public static string HelpText { get; internal set; }
@@ -121,6 +122,7 @@ namespace GTA
             textures.Clear();
             pressed.Clear();
             Ipls.Clear();
+            MissingModels.Clear();
             Game.GameTime = 0;
             Game.Player.Character = World.CreatePed("player_zero", new Vector3(0f, 0f, 0f), 0f);
         }

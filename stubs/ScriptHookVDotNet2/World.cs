@@ -79,12 +79,12 @@ namespace GTA
 
         public string Name { get; }
         public bool IsValid => !string.IsNullOrEmpty(this.Name);
-        public bool IsInCdImage => this.IsValid;
+        public bool IsInCdImage => this.IsValid && !Host.MissingModels.Contains(this.Name);
         public bool IsLoaded => Host.models.Contains(this.Name);
 
         public void Request(int timeout)
         {
-            if (this.IsValid)
+            if (this.IsInCdImage)
             {
                 Host.models.Add(this.Name);
             }
