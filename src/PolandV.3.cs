@@ -683,9 +683,27 @@ namespace PolandV
 
                 }
             }
-            // depolist and allies are only emptied here and never walked, so whatever they
-            // reference stays in the world. objblips2 is emptied the same way, and its blips are
-            // not removed.
+            foreach (var props4 in depolist)
+            {
+                if (Function.Call<bool>(Hash.DOES_ENTITY_EXIST, props4))
+                {
+                    props4.Delete();
+                }
+            }
+            foreach (var peds5 in allies)
+            {
+                if (Function.Call<bool>(Hash.DOES_ENTITY_EXIST, peds5))
+                {
+                    peds5.Delete();
+                }
+            }
+            foreach (var objs2 in objblips2)
+            {
+                if (Function.Call<bool>(Hash.DOES_BLIP_EXIST, objs2))
+                {
+                    objs2.Remove();
+                }
+            }
             depolist.Clear();
             allies.Clear();
             proplist2.Clear();

@@ -310,7 +310,7 @@ namespace PolandV
             }
             // outhed1 is the upper bound here and is then overwritten with the pick, so outside
             // calls use the last pick as the next bound.
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, outhed1);
+            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, (int)outhed1);
             outpos = new Vector3(0f, 0f, 0f);
             if (maxValue != bvec1 && maxValue != bvec2 && maxValue != ctimer)
             {

@@ -513,7 +513,7 @@ namespace PolandV
             spawnproptolistrdr("prop_ind_light_01c", new Vector3(4361.482f, -4986.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
             spawnproptolistrdr("prop_ind_light_01c", new Vector3(4318.482f, -5032.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
             spawnproptolistrdr("prop_ind_light_01c", new Vector3(4312.482f, -5038.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
-            spawnproptolistrdr("prop_ind_light_01c", new Vector3(427.4819f, -5056.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
+            spawnproptolistrdr("prop_ind_light_01c", new Vector3(4327.4819f, -5056.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
             spawnproptolistrdr("prop_ind_light_01c", new Vector3(4279.482f, -5021.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
             spawnproptolistrdr("prop_ind_light_01c", new Vector3(4325.482f, -5061.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
             spawnproptolistrdr("prop_ind_light_01c", new Vector3(4328.482f, -5034.653f, 107.2478f), new Vector3(0f, 0f, -172.3429f), true, true, proplist);
