@@ -65,7 +65,7 @@ namespace PolandV
             float num = Vector3.Dot(observer.ForwardVector.Normalized, vector.Normalized);
             // Acos gives radians; multiplying by 57.2957... turns them into degrees. A dot of 0.5
             // gives 60 degrees.
-            float num2 = (float)(Math.Acos((double)num) * 57.29577951308232);
+            float num2 = (float)(Math.Acos(num) * 57.29577951308232);
             // pedViewingAngle is the full cone, so it is halved for each side. With 90 degrees,
             // anything within 45 degrees of the forward vector is inside.
             bool flag = num2 < pedViewingAngle / 2f && vector.Length() < pedRangeVision;
@@ -74,7 +74,7 @@ namespace PolandV
                 // The ray always ends at the target itself, even when the cone used the vehicle.
                 // Hitting the target or the player's vehicle still counts as seen; any other
                 // entity blocks the view.
-                RaycastResult raycastResult = World.Raycast(observer.Position, target.Position, (IntersectOptions)(-1));
+                RaycastResult raycastResult = World.Raycast(observer.Position, target.Position, IntersectOptions.Everything);
                 if (raycastResult.DitHitEntity && raycastResult.HitEntity != target && raycastResult.HitEntity != vehicle)
                 {
                     return false;

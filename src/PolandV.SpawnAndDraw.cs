@@ -18,7 +18,6 @@ using GTA.Native;
 using GTA.Math;
 using System.Drawing;
 
-using PolandV;
 
 
 namespace PolandV
@@ -157,7 +156,6 @@ namespace PolandV
         {
             float spriteX = 0.85f;
             float spriteY = x;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, "timerbars", "all_black_bg");
             // DRAW_SPRITE places the sprite by its centre in 0 to 1 screen units. With the default
             // 0.97 and height 0.04, the box spans 0.95 to 0.99 vertically and 0.745 to 0.955
             // horizontally.
@@ -229,7 +227,7 @@ namespace PolandV
         /// collision, freeze and LOD. It then adds the prop to the passed list and to other lists
         /// picked by shared flags, and leaves it in temproprdr for the caller.
         /// </summary>
-        private void spawnproptolistrdr(String modelname, Vector3 pos, Vector3 rot, Boolean freeze, Boolean collision, List<Prop> list)
+        private void spawnproptolistrdr(string modelname, Vector3 pos, Vector3 rot, bool freeze, bool collision, List<Prop> list)
         {
             // Only this pillar model is spawned 0.2 higher than asked; for example, z 30.0 becomes
             // 30.2.
@@ -330,8 +328,7 @@ namespace PolandV
             this.tveh.Rotation = rot;
             this.tveh.LockStatus = lockcar;
             this.vehlist2.Add(this.tveh);
-            Vehicle result = this.tveh;
-            return result;
+            return this.tveh;
         }
 
         /// <summary>
@@ -341,7 +338,6 @@ namespace PolandV
         /// </summary>
         private void spawnattatchedprop(string model, Vector3 pos, Vector3 rot, Prop parent)
         {
-            pos = new Vector3(pos.X, pos.Y, pos.Z);
             Prop last = this.temproprdr;
             // atta picks attatchlist, otherwise proplist2. The lpl-based filing inside the spawn
             // call still applies on top.
@@ -378,7 +374,6 @@ namespace PolandV
         /// </summary>
         private void spawnpedtolist(string modelname, Vector3 pos, float heading, bool interiorlist, bool givegun, WeaponHash gun, bool equip, bool r = true)
         {
-            bool iscpo = true;
             // The names "tmh" and "tmh2" both resolve to the model name held in the tmh field.
             if (modelname == "tmh")
             {
@@ -411,159 +406,155 @@ namespace PolandV
                 {
                     Script.Wait(2000);
                 }
-                if (iscpo)
+                Ped ped = World.CreatePed(model, pos, heading);
+                // Waits in 50 ms steps until the ped exists before touching its weapons or
+                // outfit.
+                while (!Function.Call<bool>(Hash.DOES_ENTITY_EXIST, new InputArgument[]
                 {
-                    Ped ped = World.CreatePed(model, pos, heading);
-                    // Waits in 50 ms steps until the ped exists before touching its weapons or
-                    // outfit.
-                    while (!Function.Call<bool>(Hash.DOES_ENTITY_EXIST, new InputArgument[]
-	                {
-		                ped
-	                }))
+	                ped
+                }))
+                {
+                    Script.Wait(50);
+                }
+                if (givegun)
+                {
+                    // Gives the weapon with 999 ammo; equip decides whether it goes into the
+                    // hand at once, and Select then makes it the current weapon either way.
+                    ped.Weapons.Give(gun, 999, equip, true);
+                    ped.Weapons.Select(gun);
+                }
+                // When r is true the clothing is randomised. When r is false the default
+                // outfit stays, and the cop branch below can set it.
+                if (r)
+                {
+                    ped.RandomizeOutfit();
+                }
+                this.tped = ped;
+                // With atl on, peds that are not bad go to intpeds when interiorlist is set
+                // and to pedlist otherwise. Bad peds are never added to these two lists.
+                if (this.atl)
+                {
+                    if(!this.bad)
                     {
-                        Script.Wait(50);
-                    }
-                    if (givegun)
-                    {
-                        // Gives the weapon with 999 ammo; equip decides whether it goes into the
-                        // hand at once, and Select then makes it the current weapon either way.
-                        ped.Weapons.Give(gun, 999, equip, true);
-                        ped.Weapons.Select(gun);
-                    }
-                    // When r is true the clothing is randomised. When r is false the default
-                    // outfit stays, and the cop branch below can set it.
-                    if (r)
-                    {
-                        ped.RandomizeOutfit();
-                    }
-                    this.tped = ped;
-                    // With atl on, peds that are not bad go to intpeds when interiorlist is set
-                    // and to pedlist otherwise. Bad peds are never added to these two lists.
-                    if (this.atl)
-                    {
-                        if(!this.bad)
+                        if (interiorlist)
                         {
-                            if (interiorlist)
+                            this.intpeds.Add(ped);
+                        }
+                        else
+                        {
+                            this.pedlist.Add(ped);
+                            // With rap set, pedlist peds get a random idle animation.
+                            // GET_RANDOM_INT_IN_RANGE returns 0 to 7 here: values 0 to 5 pick
+                            // a dictionary and clip, while 6 or 7 leave the ped without an
+                            // animation, so about a quarter stand still.
+                            if (this.rap)
                             {
-                                this.intpeds.Add(ped);
-                            }
-                            else
-                            {
-                                this.pedlist.Add(ped);
-                                // With rap set, pedlist peds get a random idle animation.
-                                // GET_RANDOM_INT_IN_RANGE returns 0 to 7 here: values 0 to 5 pick
-                                // a dictionary and clip, while 6 or 7 leave the ped without an
-                                // animation, so about a quarter stand still.
-                                if (this.rap)
+                                int animChoice = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, new InputArgument[]
                                 {
-                                    int animChoice = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, new InputArgument[]
-	                                {
-		                                0,
-		                                8
-	                                });
-                                    if (animChoice == 0)
+	                                0,
+	                                8
+                                });
+                                if (animChoice == 0)
+                                {
+                                    // The chosen names go into the shared fields
+                                    // vaultcontstring and vaultcontstring2, so each spawn
+                                    // overwrites the previous choice.
+                                    this.vaultcontstring = "anim@amb@carmeet@checkout_car@";
+                                    this.vaultcontstring2 = "smoke_male_c_base";
+                                }
+                                else
+                                {
+                                    if (animChoice == 1)
                                     {
-                                        // The chosen names go into the shared fields
-                                        // vaultcontstring and vaultcontstring2, so each spawn
-                                        // overwrites the previous choice.
                                         this.vaultcontstring = "anim@amb@carmeet@checkout_car@";
                                         this.vaultcontstring2 = "smoke_male_c_base";
                                     }
                                     else
                                     {
-                                        if (animChoice == 1)
+                                        if (animChoice == 2)
                                         {
                                             this.vaultcontstring = "anim@amb@carmeet@checkout_car@";
-                                            this.vaultcontstring2 = "smoke_male_c_base";
+                                            this.vaultcontstring2 = "male_g_idle_a";
                                         }
                                         else
                                         {
-                                            if (animChoice == 2)
+                                            if (animChoice == 3)
                                             {
-                                                this.vaultcontstring = "anim@amb@carmeet@checkout_car@";
-                                                this.vaultcontstring2 = "male_g_idle_a";
+                                                this.vaultcontstring = "anim_heist@arcase_combined@";
+                                                this.vaultcontstring2 = "male@standing@_call@_idle_a";
                                             }
                                             else
                                             {
-                                                if (animChoice == 3)
+                                                if (animChoice == 4)
                                                 {
                                                     this.vaultcontstring = "anim_heist@arcase_combined@";
-                                                    this.vaultcontstring2 = "male@standing@_call@_idle_a";
+                                                    this.vaultcontstring2 = "ped_male@_stand_withdrink@_01a@_idles_idle_b";
                                                 }
                                                 else
                                                 {
-                                                    if (animChoice == 4)
+                                                    if (animChoice == 5)
                                                     {
-                                                        this.vaultcontstring = "anim_heist@arcase_combined@";
-                                                        this.vaultcontstring2 = "ped_male@_stand_withdrink@_01a@_idles_idle_b";
-                                                    }
-                                                    else
-                                                    {
-                                                        if (animChoice == 5)
-                                                        {
-                                                            this.vaultcontstring = "anim@amb@carmeet@checkout_car@";
-                                                            this.vaultcontstring2 = "male_g_idle_a";
-                                                        }
+                                                        this.vaultcontstring = "anim@amb@carmeet@checkout_car@";
+                                                        this.vaultcontstring2 = "male_g_idle_a";
                                                     }
                                                 }
                                             }
                                         }
                                     }
-                                    if (animChoice < 6)
-                                    {
-                                        // Plays the chosen clip at blend speed 1 with duration -1
-                                        // and the Loop flag, so it keeps repeating until another
-                                        // task replaces it.
-                                        this.tped.Task.PlayAnimation(this.vaultcontstring, this.vaultcontstring2, 1f, -1, AnimationFlags.Loop);
-                                    }
+                                }
+                                if (animChoice < 6)
+                                {
+                                    // Plays the chosen clip at blend speed 1 with duration -1
+                                    // and the Loop flag, so it keeps repeating until another
+                                    // task replaces it.
+                                    this.tped.Task.PlayAnimation(this.vaultcontstring, this.vaultcontstring2, 1f, -1, AnimationFlags.Loop);
                                 }
                             }
                         }
-                        
-                    }
-                    // The cop outfit is set only when r is false, so it never runs after a
-                    // randomised outfit. These peds join coppeds whether or not atl is set.
-                    if (!r)
-                    {
-                        if (modelname == "s_m_y_cop_01")
-                        {
-                            // Component 0 gets drawable 0, then component 3 gets drawable 0 or 1
-                            // at random because the upper bound 2 is excluded. Both use palette 1.
-                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, new InputArgument[]
-	            {
-		            this.tped,
-		            0,
-		            0,
-		            0,
-		            1
-	            });
-                            int torsoVariation = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, new InputArgument[]
-	            {
-		            0,
-		            2
-	            });
-                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, new InputArgument[]
-	            {
-		            this.tped,
-		            3,
-		            torsoVariation,
-		            0,
-		            1
-	            });
-                            this.coppeds.Add(this.tped);
-                            
-                        }
-                    }
-                    // Bad peds join the relationship group whose hash is built from the badrel
-                    // name, whether or not atl is set.
-                    if (this.bad)
-                    {
-                        this.tped.RelationshipGroup = Game.GenerateHash(this.badrel);
                     }
                     
-                } 
+                }
+                // The cop outfit is set only when r is false, so it never runs after a
+                // randomised outfit. These peds join coppeds whether or not atl is set.
+                if (!r)
+                {
+                    if (modelname == "s_m_y_cop_01")
+                    {
+                        // Component 0 gets drawable 0, then component 3 gets drawable 0 or 1
+                        // at random because the upper bound 2 is excluded. Both use palette 1.
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, new InputArgument[]
+            {
+	            this.tped,
+	            0,
+	            0,
+	            0,
+	            1
+            });
+                        int torsoVariation = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, new InputArgument[]
+            {
+	            0,
+	            2
+            });
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, new InputArgument[]
+            {
+	            this.tped,
+	            3,
+	            torsoVariation,
+	            0,
+	            1
+            });
+                        this.coppeds.Add(this.tped);
+                        
+                    }
+                }
+                // Bad peds join the relationship group whose hash is built from the badrel
+                // name, whether or not atl is set.
+                if (this.bad)
+                {
+                    this.tped.RelationshipGroup = Game.GenerateHash(this.badrel);
+                }
+                
             }
-            return;
         }
 
         /// <summary>
@@ -576,7 +567,6 @@ namespace PolandV
             Game.DisableControlThisFrame(2, GTA.Control.Phone);
             float x = 0.5f;
             float y = 0.5f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 1f;
             float height = 1f;
             float rotation = 0f;
@@ -621,7 +611,6 @@ namespace PolandV
         {
             float x = 0.63f;
             float y = 0.6f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.25f;
             float height = 0.5f;
             float rotation = 0f;
@@ -663,7 +652,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.358f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -704,7 +692,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.428f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -745,7 +732,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.498f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -784,7 +770,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.568f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -824,7 +809,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.638f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -864,7 +848,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.708f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -903,7 +886,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.778f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;
@@ -944,7 +926,6 @@ namespace PolandV
         {
             float x = 0.326f;
             float y = 0.848f;
-            Vector3 vector = Function.Call<Vector3>(Hash.GET_TEXTURE_RESOLUTION, textureDict, textureName);
             float width = 0.24f;
             float height = 0.07f;
             float rotation = 0f;

@@ -177,7 +177,6 @@ namespace PolandV
         private bool dotp = true;
         private bool rap = false;
         private int mis = -1;
-        // properties section
         private Camera MainCam
         {
             get
@@ -185,7 +184,6 @@ namespace PolandV
                 return this._maincam;
             }
         }
-        // fields section
         private WeaponHash cg;
         private Blip objblip22;
         private Blip objblip2;
@@ -451,14 +449,12 @@ namespace PolandV
         private IniFile ini = new IniFile("scripts\\PolandV.ini");
         private List<Prop> proplist3 = new List<Prop>();
         private List<Prop> tplist = new List<Prop>();
-        // constructor
         public PolandV()
         {
             this.Tick += this.onTick;
             this.Aborted += this.OnShutdown;
         }
 
-        // methods
         private void onTick(object sender, EventArgs e)
         {
             // The town is built once, on the first tick.
