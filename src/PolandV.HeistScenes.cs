@@ -542,7 +542,7 @@ namespace PolandV
         }
         /// <summary>
         /// Full mission teardown. If a mission was running (mis &gt; 0), it turns wanted music back
-        /// on and sends the stop-music event. It then sets mis to -1 and mai to 1, deletes every
+        /// on and sends the stop-music event. It then sets mis to -1 and stage to 1, deletes every
         /// entity that still exists in the tracking lists, removes blips that still exist, and
         /// empties the lists. After this call the lists are empty, so a new mission starts from
         /// nothing.
@@ -559,7 +559,7 @@ namespace PolandV
                 Function.Call(Hash.TRIGGER_MUSIC_EVENT, "HEI4_FIN_STOP_MUSIC");
             }
             mis = -1;
-            mai = 1;
+            stage = 1;
             interiorpeds.Add(null);
             ganglist.Add(null);
             coppeds.Add(null);

@@ -271,8 +271,8 @@ namespace PolandV
                     this.temproprdr.HasCollision = false;
                 }
                 this.temproprdr.FreezePosition = freeze;
-                // Lobby pillars go to lobaylist only while mai is below 107.
-                if (modelname == "ch_prop_ch_lobay_pillar" && this.mai < 107)
+                // Lobby pillars go to lobaylist only while stage is below 107.
+                if (modelname == "ch_prop_ch_lobay_pillar" && this.stage < 107)
                 {
                     this.lobaylist.Add(this.temproprdr);
                 }

@@ -120,7 +120,7 @@ namespace PolandV
         private Camera _maincam;
         private bool rspwn = false;
         private int gateshotcount = 0;
-        private bool initb = false;
+        private bool townbuilt = false;
         private int trcks = 0;
         private bool heistactive = false;
         private bool insattack = true;
@@ -130,7 +130,7 @@ namespace PolandV
         private bool bhacked = false;
         private int nwoti = 0;
         private int ntime = 1;
-        private int mai = 0;
+        private int stage = 0;
         private bool atl = true;
         private string componenttype = "Head";
         private int ctimer = 1;
@@ -444,7 +444,7 @@ namespace PolandV
         private float gr;
         private Vehicle usjetv;
         private Ped driver;
-        private int locat;
+        private int aptnumber;
         private bool rsp;
         private IniFile ini = new IniFile("scripts\\PolandV.ini");
         private List<Prop> proplist3 = new List<Prop>();
@@ -458,9 +458,9 @@ namespace PolandV
         private void onTick(object sender, EventArgs e)
         {
             // The town is built once, on the first tick.
-            if (!this.initb)
+            if (!this.townbuilt)
             {
-                this.initb = true;
+                this.townbuilt = true;
                 this.poland();
             }
             this.lowints();
@@ -489,20 +489,20 @@ namespace PolandV
                 this.lpl = 2;
                 this.truckrnd();
             }
-            // mai 40: a door was used, so the player goes into the low-end apartment.
+            // stage 40: a door was used, so the player goes into the low-end apartment.
             Vector3 lowapt = new Vector3(261.4586f, -998.8196f, -99.00863f);
-            bool entered = this.mai == 40;
+            bool entered = this.stage == 40;
             if (entered)
             {
                 this.fade(false, 500);
                 Script.Wait(500);
                 this.tp(lowapt.X, lowapt.Y, lowapt.Z);
                 this.fade(true, 500);
-                this.mai = 41;
+                this.stage = 41;
             }
-            // mai 41: inside, the way out is where the player came in. The press that entered
+            // stage 41: inside, the way out is where the player came in. The press that entered
             // does not also leave.
-            if (this.mai == 41 && Game.Player.Character.Position.DistanceTo(lowapt) < 1.5f)
+            if (this.stage == 41 && Game.Player.Character.Position.DistanceTo(lowapt) < 1.5f)
             {
                 this.Displayexit("Press ~INPUT_CONTEXT~ to exit.");
                 if (!entered && Game.IsControlJustPressed(2, GTA.Control.Context))
@@ -512,7 +512,7 @@ namespace PolandV
                     this.tp(this.outpos.X, this.outpos.Y, this.outpos.Z - 1.0f);
                     Game.Player.Character.Heading = this.outhed1;
                     this.fade(true, 500);
-                    this.mai = 1;
+                    this.stage = 1;
                 }
             }
         }
