@@ -17,7 +17,7 @@ namespace PolandV
 		void truckrnd()
 		{
 			// The timer is reset on every truck spawn, so each truck starts a fresh wait.
-			lobbyaitimer = 0;
+			trucktimer = 0;
 			
 			// -1 means no spot has been chosen yet. Only that first pick is random; every later
 			// spot follows from the previous one.
@@ -285,18 +285,18 @@ namespace PolandV
 		void spawntruck(Vector3 pos, float heading, bool c = true)
 		{
 			spawnvehicle2("mule3", pos, new Vector3(0,0,heading), VehicleLockStatus.Unlocked);
-			// The new vehicle is kept in tveh3, and every later step here works on that copy.
-			tveh3 = tveh;
+			// The new vehicle is kept in truck, and every later step here works on that copy.
+			truck = tveh;
 			// The driver is created 20 units above the truck and then put in the seat, so the
 			// spawn point does not have to be clear.
 			spawnpedtolist("s_m_m_ups_02", new Vector3(pos.X, pos.Y, pos.Z + 20f), 0f, false, false, WeaponHash.Unarmed, false, false);
-			tped.SetIntoVehicle(tveh3, VehicleSeat.Driver);
-			tveh3.AddBlip();
+			tped.SetIntoVehicle(truck, VehicleSeat.Driver);
+			truck.AddBlip();
 			// Short range, so the blip only shows on the map near the truck.
-			tveh3.CurrentBlip.Sprite = (BlipSprite)616;
-			tveh3.CurrentBlip.Color = BlipColor.Red;
-			tveh3.CurrentBlip.Name = "Biedronka Truck";
-			tveh3.CurrentBlip.IsShortRange = true;
+			truck.CurrentBlip.Sprite = (BlipSprite)616;
+			truck.CurrentBlip.Color = BlipColor.Red;
+			truck.CurrentBlip.Name = "Biedronka Truck";
+			truck.CurrentBlip.IsShortRange = true;
 			
 			// Each prop is created in proplist and then moved to truckplist. That leaves truck
 			// props tracked apart from the general prop list.
@@ -304,13 +304,13 @@ namespace PolandV
 			// The two signs mirror each other: X is -1.3 and 1.3, and the turn is -90 and 90, so
 			// each faces out from its side. Collision is turned off so they do not catch on the
 			// world.
-			temproprdr.AttachTo(tveh3, 0, new Vector3(-1.3f, -1f, 1.4f), new Vector3(0,0,-90));
+			temproprdr.AttachTo(truck, 0, new Vector3(-1.3f, -1f, 1.4f), new Vector3(0,0,-90));
 			truckplist.Add(temproprdr);
 			proplist.Remove(temproprdr);
 			temproprdr.HasCollision = false;
 			
 			spawnproptolistrdr("h4_prop_sign_omega", new Vector3(0,0,0), new Vector3(0,0,0), true, false, proplist);
-			temproprdr.AttachTo(tveh3, 0, new Vector3(1.3f, -1f, 1.4f), new Vector3(0,0,90));
+			temproprdr.AttachTo(truck, 0, new Vector3(1.3f, -1f, 1.4f), new Vector3(0,0,90));
 			truckplist.Add(temproprdr);
 			proplist.Remove(temproprdr);
 			temproprdr.HasCollision = false;
@@ -318,12 +318,12 @@ namespace PolandV
 			// The crate and this trolley keep their collision. They are attached at the same
 			// offset they were spawned with.
 			spawnproptolistrdr("hei_prop_crate_stack_01", new Vector3(-0.64f, 0.83f, 0.41f), new Vector3(0,0,0), true, false, proplist);
-			temproprdr.AttachTo(tveh3, 0, new Vector3(-0.64f, 0.83f, 0.41f), new Vector3(0,0,0));
+			temproprdr.AttachTo(truck, 0, new Vector3(-0.64f, 0.83f, 0.41f), new Vector3(0,0,0));
 			truckplist.Add(temproprdr);
 			proplist.Remove(temproprdr);
 			
 			spawnproptolistrdr("ch_prop_ch_service_trolley_01a", new Vector3(0.61f, 1.12f, -0.19f), new Vector3(0,0,0), true, false, proplist);
-			temproprdr.AttachTo(tveh3, 0, new Vector3(0.61f, 1.12f, -0.19f), new Vector3(0,0,0));
+			temproprdr.AttachTo(truck, 0, new Vector3(0.61f, 1.12f, -0.19f), new Vector3(0,0,0));
 			truckplist.Add(temproprdr);
 			proplist.Remove(temproprdr);
 			// blp1 points to the visible trolley on the truck.
@@ -332,7 +332,7 @@ namespace PolandV
 			// This trolley sits 3.7 units behind the centre, hidden and without collision. It is
 			// kept in shootprop, so it marks a point at the rear without being seen or touched.
 			spawnproptolistrdr("ch_prop_ch_service_trolley_01a", new Vector3(0, -3.7f, 0.9f), new Vector3(0,0,0), true, false, proplist);
-			temproprdr.AttachTo(tveh3, 0, new Vector3(0, -3.7f, 0.9f), new Vector3(0,0,0));
+			temproprdr.AttachTo(truck, 0, new Vector3(0, -3.7f, 0.9f), new Vector3(0,0,0));
 			truckplist.Add(temproprdr);
 			proplist.Remove(temproprdr);
 			temproprdr.IsVisible = false;

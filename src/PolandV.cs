@@ -401,7 +401,7 @@ namespace PolandV
         private bool tellopening;
         private int bhacktime;
         private Vehicle pchop;
-        private int lobbyaitimer;
+        private int trucktimer;
         private bool ped1enabled;
         private bool ped2enabled;
         private bool ped3enabled;
@@ -434,7 +434,7 @@ namespace PolandV
         private UIText timerx;
         private int timer2;
         private Ped tped2;
-        private Vehicle tveh3;
+        private Vehicle truck;
         private bool dissight;
         private Ped tped4;
         private Ped tped5;
@@ -466,10 +466,10 @@ namespace PolandV
             this.lowints();
             // After about five minutes at 60 frames a second, the truck, its driver and its props
             // go, and truckrnd builds the next one at the next spot.
-            this.lobbyaitimer++;
-            if (this.lobbyaitimer >= 18000)
+            this.trucktimer++;
+            if (this.trucktimer >= 18000)
             {
-                Ped truckdriver = this.tveh3.Driver;
+                Ped truckdriver = this.truck.Driver;
                 foreach (Prop p in this.truckplist)
                 {
                     if (this.propexist(p))
@@ -482,9 +482,9 @@ namespace PolandV
                 {
                     truckdriver.Delete();
                 }
-                if (this.propexist(this.tveh3))
+                if (this.propexist(this.truck))
                 {
-                    this.tveh3.Delete();
+                    this.truck.Delete();
                 }
                 this.lpl = 2;
                 this.truckrnd();
