@@ -50,26 +50,26 @@ namespace PolandV
         /// </summary>
         private bool PedVisionCone(Ped observer, Ped target)
         {
-            Vector3 vector;
+            Vector3 toward;
             // While the player is in a vehicle, the cone and range use the vehicle's position, not
             // the target's.
             Vehicle vehicle = Game.Player.Character.CurrentVehicle;
             if (vehicle != null && vehicle.Exists())
             {
-                vector = vehicle.Position - observer.Position;
+                toward = vehicle.Position - observer.Position;
             }
             else
             {
-                vector = target.Position - observer.Position;
+                toward = target.Position - observer.Position;
             }
-            float num = Vector3.Dot(observer.ForwardVector.Normalized, vector.Normalized);
+            float dot = Vector3.Dot(observer.ForwardVector.Normalized, toward.Normalized);
             // Acos gives radians; multiplying by 57.2957... turns them into degrees. A dot of 0.5
             // gives 60 degrees.
-            float num2 = (float)(Math.Acos(num) * 57.29577951308232);
+            float angle = (float)(Math.Acos(dot) * 57.29577951308232);
             // pedViewingAngle is the full cone, so it is halved for each side. With 90 degrees,
             // anything within 45 degrees of the forward vector is inside.
-            bool flag = num2 < pedViewingAngle / 2f && vector.Length() < pedRangeVision;
-            if (flag)
+            bool inview = angle < pedViewingAngle / 2f && toward.Length() < pedRangeVision;
+            if (inview)
             {
                 // The ray always ends at the target itself, even when the cone used the vehicle.
                 // Hitting the target or the player's vehicle still counts as seen; any other
@@ -85,7 +85,7 @@ namespace PolandV
                     return false;
                 }
             }
-            return flag;
+            return inview;
         }
         private void playsfx(string a)
         {
@@ -97,8 +97,8 @@ namespace PolandV
 
         private WeaponHash rndmwus()
         {
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 6);
-            switch (maxValue)
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 6);
+            switch (pick)
             {
                 case 0:
                     return WeaponHash.CarbineRifle;
@@ -127,8 +127,8 @@ namespace PolandV
 
         private WeaponHash rndmw()
         {
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 6);
-            switch (maxValue)
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 6);
+            switch (pick)
             {
                 case 0:
                     return WeaponHash.AssaultRifle;
@@ -157,8 +157,8 @@ namespace PolandV
 
         private string rndarmy()
         {
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 0);
-            switch (maxValue)
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 0);
+            switch (pick)
             {
                 case 0:
                     return "s_m_y_blackops_01";
@@ -244,16 +244,16 @@ namespace PolandV
         {
             // Value buckets: 0-4 gives cash, 5-7 weed and 8 and up coke. The result is left in
             // vaultcontstring for looticon.
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 10);
-            if (maxValue < 5)
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 10);
+            if (pick < 5)
             {
                 vaultcontstring = "h4_prop_h4_cash_stack_01a";
             }
-            else if (maxValue < 8)
+            else if (pick < 8)
             {
                 vaultcontstring = "h4_prop_h4_weed_stack_01a";
             }
-            else if (maxValue < 12)
+            else if (pick < 12)
             {
                 vaultcontstring = "h4_prop_h4_coke_stack_01a";
             }
@@ -310,13 +310,13 @@ namespace PolandV
             }
             // outhed1 is the upper bound here and is then overwritten with the pick, so outside
             // calls use the last pick as the next bound.
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, (int)outhed1);
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, (int)outhed1);
             outpos = new Vector3(0f, 0f, 0f);
-            if (maxValue != bvec1 && maxValue != bvec2 && maxValue != ctimer)
+            if (pick != bvec1 && pick != bvec2 && pick != ctimer)
             {
                 if (isinside)
                 {
-                    switch (maxValue)
+                    switch (pick)
                     {
                         case 0:
                             outpos = new Vector3(4919.95f, -5729.79f, 24.68f);
@@ -348,7 +348,7 @@ namespace PolandV
                     }
                 }
                 // Only a pick that passed the exclusion check is stored in outhed1.
-                outhed1 = maxValue;
+                outhed1 = pick;
             }
             else
             {
@@ -376,8 +376,8 @@ namespace PolandV
 
         private string rndmp()
         {
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 22);
-            switch (maxValue)
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 22);
+            switch (pick)
             {
                 case 0:
                     return "a_f_m_bevhills_01";
@@ -436,17 +436,17 @@ namespace PolandV
         /// Spawns a random parked car at t about half the time. The rest of the calls return at
         /// once.
         /// </summary>
-        private void spawnvehp(Vector3 t, Vector3 rot)
+        private void spawnvehp(Vector3 pos, Vector3 rot)
         {
-            int maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 10);
+            int pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 10);
             // Values 0 to 4 skip spawning.
-            if (maxValue <= 4)
+            if (pick <= 4)
             {
                 return;
             }
             // Any vehicle within 2 units that still exists blocks the spawn, so cars never stack
             // on one slot.
-            Vehicle[] nearbyVehicles = World.GetNearbyVehicles(t, 2f);
+            Vehicle[] nearbyVehicles = World.GetNearbyVehicles(pos, 2f);
             if (nearbyVehicles.Length > 0)
             {
                 // canspawn is a field, and each call sets it before it is read.
@@ -476,8 +476,8 @@ namespace PolandV
             }
             // The chosen model name goes into vaultcontstring, which also holds the loot model, so
             // that value is lost here.
-            maxValue = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 12);
-            switch (maxValue)
+            pick = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 12);
+            switch (pick)
             {
                 case 0:
                     vaultcontstring = "greenwood";
@@ -519,7 +519,7 @@ namespace PolandV
                     vaultcontstring = "emperor2";
                     break;
             }
-            spawnvehicle2(vaultcontstring, t, rot, VehicleLockStatus.Unlocked);
+            spawnvehicle2(vaultcontstring, pos, rot, VehicleLockStatus.Unlocked);
             // Lock state is set again through the native after spawning. 7 is passed as a raw
             // native value.
             Function.Call(Hash.SET_VEHICLE_DOORS_LOCKED, tveh, 7);

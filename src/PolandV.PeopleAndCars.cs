@@ -101,7 +101,7 @@ namespace PolandV
 
 
 
-            rap = true;
+            randomidle = true;
             spawnpedtolist(rndmp(), new GTA.Math.Vector3(4409.001f, -5214.917f, 118.8213f), 56.84706f, false, false, GTA.Native.WeaponHash.Unarmed, false, true);
             spawnpedtolist(rndmp(), new GTA.Math.Vector3(4407.683f, -5209.955f, 118.8269f), 105.9394f, false, false, GTA.Native.WeaponHash.Unarmed, false, true);
             spawnpedtolist(rndmp(), new GTA.Math.Vector3(4408.056f, -5222.141f, 118.8214f), 49.38508f, false, false, GTA.Native.WeaponHash.Unarmed, false, true);            
@@ -236,7 +236,7 @@ namespace PolandV
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(3331.752f, -4880.008f, 111.9088f), 345.9785f, false, true, GTA.Native.WeaponHash.Pistol, true, false);
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(5446.698f, -5135.68f, 78.14294f), 35.84606f, false, true, GTA.Native.WeaponHash.Pistol, true, false);
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(5439.184f, -5167.937f, 78.72689f), 65.03535f, false, true, GTA.Native.WeaponHash.Pistol, true, false);
-            rap = false;
+            randomidle = false;
             spawnvehicle2("police3", new GTA.Math.Vector3(4680.920410f, -5092.751953f, 105.0233994f), new GTA.Math.Vector3(0, 0, 6.7f), VehicleLockStatus.Unlocked);
             Function.Call((Hash)0xB664292EAECF7FA6, tveh, 7);
             spawnpedtolist("s_m_y_cop_01", new GTA.Math.Vector3(3331.752f, -4880.008f, 111.9088f), 345.9785f, false, true, GTA.Native.WeaponHash.Pistol, true, false);

@@ -283,9 +283,9 @@ namespace PolandV
                 // The prop can also be in depolist, lobaylist and one lpl list. If list is the
                 // same list that lpl picks, the prop is added to it twice.
                 list.Add(this.temproprdr);
-                // enemctimer gets the new prop's index in list. Because the prop was just
+                // lastpropindex gets the new prop's index in list. Because the prop was just
                 // appended, this equals the old count: a list that held 3 items gives 3.
-                this.enemctimer = list.IndexOf(this.temproprdr);
+                this.lastpropindex = list.IndexOf(this.temproprdr);
                 this.temproprdr.LodDistance = 999;
                 // lpl picks one more tracking list: 0 is proplist, 1 is proplist2, 2 is truckplist
                 // and 4 is proplist3. Any other value adds the prop to no further list.
@@ -369,8 +369,8 @@ namespace PolandV
         /// <summary>
         /// Loads a ped model and creates the ped at pos facing heading. It can arm the ped and
         /// randomise or set its outfit, then stores it in tped and files it into lists chosen by
-        /// atl, bad, interiorlist, rap and the model. If the model is invalid nothing is created,
-        /// and tped keeps its previous ped.
+        /// atl, bad, interiorlist, randomidle and the model. If the model is invalid nothing is
+        /// created, and tped keeps its previous ped.
         /// </summary>
         private void spawnpedtolist(string modelname, Vector3 pos, float heading, bool interiorlist, bool givegun, WeaponHash gun, bool equip, bool r = true)
         {
@@ -443,11 +443,11 @@ namespace PolandV
                         else
                         {
                             this.pedlist.Add(ped);
-                            // With rap set, pedlist peds get a random idle animation.
+                            // With randomidle set, pedlist peds get a random idle animation.
                             // GET_RANDOM_INT_IN_RANGE returns 0 to 7 here: values 0 to 5 pick
                             // a dictionary and clip, while 6 or 7 leave the ped without an
                             // animation, so about a quarter stand still.
-                            if (this.rap)
+                            if (this.randomidle)
                             {
                                 int animChoice = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, new InputArgument[]
                                 {

@@ -175,7 +175,7 @@ namespace PolandV
         private bool fcars = false;
         private bool eqg = false;
         private bool dotp = true;
-        private bool rap = false;
+        private bool randomidle = false;
         private int mis = -1;
         private Camera MainCam
         {
@@ -346,7 +346,7 @@ namespace PolandV
         private Vehicle tveh;
         private Ped tped;
         private Prop temproprdr;
-        private int enemctimer;
+        private int lastpropindex;
         private bool isnz;
         private float outhed1;
         private float outhed2;
