@@ -685,21 +685,21 @@ namespace PolandV
             }
             foreach (var props4 in depolist)
             {
-                if (Function.Call<bool>(Hash.DOES_ENTITY_EXIST, props4))
+                if (propexist(props4))
                 {
                     props4.Delete();
                 }
             }
             foreach (var peds5 in allies)
             {
-                if (Function.Call<bool>(Hash.DOES_ENTITY_EXIST, peds5))
+                if (propexist(peds5))
                 {
                     peds5.Delete();
                 }
             }
             foreach (var objs2 in objblips2)
             {
-                if (Function.Call<bool>(Hash.DOES_BLIP_EXIST, objs2))
+                if (blipexist(objs2))
                 {
                     objs2.Remove();
                 }
